@@ -1,8 +1,20 @@
 using System;
 using System.ComponentModel;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
+
+[assembly: EdmSchemaAttribute()]
+#region EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_OnlineUsers_Users", "User", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.User), "OnlineUser", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(mesoBoard.Data.OnlineUser), true)]
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_PasswordResetRequests_Users", "User", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.User), "PasswordResetRequest", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.ZeroOrOne, typeof(mesoBoard.Data.PasswordResetRequest), true)]
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_ThreadViews_Users", "User", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.User), "ThreadView", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(mesoBoard.Data.ThreadView), true)]
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_ThreadViews_Threads", "Thread", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.Thread), "ThreadView", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(mesoBoard.Data.ThreadView), true)]
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_Views_Users", "User", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.User), "ThreadViewStamp", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(mesoBoard.Data.ThreadViewStamp), true)]
+[assembly: EdmRelationshipAttribute("mesoBoard.Data", "FK_ThreadViewStamp_Threads", "Thread", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.One, typeof(mesoBoard.Data.Thread), "ThreadViewStamp", global::System.Data.Entity.Core.Metadata.Edm.RelationshipMultiplicity.Many, typeof(mesoBoard.Data.ThreadViewStamp), true)]
+
+#endregion
 
 namespace mesoBoard.Data
 {
@@ -416,6 +428,96 @@ namespace mesoBoard.Data
                 }
             }
         }
+    
+        #endregion
+    
+    }
+
+    #endregion
+    
+    #region User
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="mesoBoard.Data", Name="User")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class User : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 UserID
+        {
+            get
+            {
+                return _UserID;
+            }
+            set
+            {
+                if (_UserID != value)
+                {
+                    OnUserIDChanging(value);
+                    ReportPropertyChanging("UserID");
+                    _UserID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("UserID");
+                    OnUserIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _UserID;
+        partial void OnUserIDChanging(global::System.Int32 value);
+        partial void OnUserIDChanged();
+    
+        #endregion
+    
+    }
+
+    #endregion
+    
+    #region Thread
+
+    /// <summary>
+    /// No Metadata Documentation available.
+    /// </summary>
+    [EdmEntityTypeAttribute(NamespaceName="mesoBoard.Data", Name="Thread")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public partial class Thread : EntityObject
+    {
+        #region Primitive Properties
+    
+        /// <summary>
+        /// No Metadata Documentation available.
+        /// </summary>
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public global::System.Int32 ThreadID
+        {
+            get
+            {
+                return _ThreadID;
+            }
+            set
+            {
+                if (_ThreadID != value)
+                {
+                    OnThreadIDChanging(value);
+                    ReportPropertyChanging("ThreadID");
+                    _ThreadID = StructuralObject.SetValidValue(value);
+                    ReportPropertyChanged("ThreadID");
+                    OnThreadIDChanged();
+                }
+            }
+        }
+        private global::System.Int32 _ThreadID;
+        partial void OnThreadIDChanging(global::System.Int32 value);
+        partial void OnThreadIDChanged();
     
         #endregion
     
