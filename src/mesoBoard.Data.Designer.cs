@@ -76,9 +76,6 @@ namespace mesoBoard.Data
         private global::System.Int32 _ThreadViewID;
         partial void OnThreadViewIDChanging(global::System.Int32 value);
         partial void OnThreadViewIDChanged();
-        #endregion
-    
-        #region Primitive Properties
     
         /// <summary>
         /// No Metadata Documentation available.
